@@ -1,0 +1,9 @@
+namespace LanneZa.Models.MIS.Requests
+{
+    /// <summary>
+    /// Drug of a CheckArgs or NewTherapyArgs request.
+    /// </summary>
+    public class Drug
+    {
+    }
+}

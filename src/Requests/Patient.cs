@@ -1,0 +1,9 @@
+namespace LanneZa.Models.MIS.Requests
+{
+    /// <summary>
+    /// Patient of a CheckArgs or NewTherapyArgs request.
+    /// </summary>
+    public class Patient
+    {
+    }
+}
